@@ -1,0 +1,5 @@
+namespace primeiro_desafio {
+
+    public class Element_Exists : System.Activities.Activity {
+    }
+}

@@ -1,0 +1,5 @@
+namespace primeiro_desafio {
+
+    public class If_Exists : System.Activities.Activity {
+    }
+}

@@ -1,0 +1,5 @@
+namespace primeiro_desafio {
+
+    public class Main : System.Activities.Activity {
+    }
+}

@@ -1,0 +1,5 @@
+namespace primeiro_desafio {
+
+    public class Open_Browser : System.Activities.Activity {
+    }
+}

@@ -1,0 +1,5 @@
+namespace primeiro_desafio {
+
+    public class kill_process : System.Activities.Activity {
+    }
+}

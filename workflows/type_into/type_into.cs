@@ -1,0 +1,5 @@
+namespace primeiro_desafio {
+
+    public class type_into : System.Activities.Activity {
+    }
+}
